@@ -25,7 +25,7 @@ namespace Plugin.Extension.LogEventSinks
                 return;
             }
 
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception == null)
+            if (logEvent.Level == LogEventLevel.Error)
             {
                 PluginContext.Log.Error(renderedLog);
 
